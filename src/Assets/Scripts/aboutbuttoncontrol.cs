@@ -1,0 +1,31 @@
+using UnityEngine;
+using System.Collections;
+
+public class aboutbuttoncontrol : MonoBehaviour {
+
+public AudioSource audio;
+  public AudioClip buttonSound;
+
+	// Use this for initialization
+	void Start () {
+		
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+	}
+
+public void LoadLevel ()
+{
+audio.PlayOneShot (buttonSound);
+StartCoroutine(SoundPlayDelay());
+}
+
+IEnumerator SoundPlayDelay ()
+{
+yield return new WaitForSeconds (0.1f);
+    Application.LoadLevel("About");
+}
+
+}

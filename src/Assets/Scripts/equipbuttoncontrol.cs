@@ -1,0 +1,22 @@
+using UnityEngine;
+
+public class equipbuttoncontrol : MonoBehaviour {
+
+	public mastercontrol masterControlScript;
+
+	// Use this for initialization
+	void Start () {
+
+	}
+	
+	// Update is called once per frame
+	void Update () {
+
+	}
+
+	public void OnClick(){
+
+		masterControlScript.EquipButtonClick();
+
+	}
+}
