@@ -66,6 +66,9 @@ namespace UnityEngine
 			UnityEngine.Advertisements.Advertisement.Reset();
 		}
 
+		// Scripts that woke and wait for their Start: the scene has just loaded.
+		public static bool starting { get { return Live().Any(s => s.awoken && !s.started); } }
+
 		public static bool HasScene(string name)
 		{
 			return build.Any(s => s.Key == name);

@@ -96,9 +96,25 @@ namespace UnityEngine
 			return components.OfType<T>().FirstOrDefault();
 		}
 
+		public Component GetComponent(Type type)
+		{
+			return components.FirstOrDefault(type.IsInstanceOfType);
+		}
+
+		public T[] GetComponents<T>()
+		{
+			return components.OfType<T>().ToArray();
+		}
+
 		public T AddComponent<T>() where T : Component, new()
 		{
-			var component = new T { gameObject = this };
+			return (T)AddComponent(typeof(T));
+		}
+
+		public Component AddComponent(Type type)
+		{
+			var component = (Component)Activator.CreateInstance(type);
+			component.gameObject = this;
 			components.Add(component);
 			Host.Wake(this);
 			return component;
@@ -159,6 +175,8 @@ namespace UnityEngine
 		}
 
 		public Transform root { get { return parent == null ? this : parent.root; } }
+		public int childCount { get { return children.Count; } }
+		public Transform GetChild(int index) { return children[index]; }
 
 		// World position: a child moves with its parent.
 		public Vector3 position

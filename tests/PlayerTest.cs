@@ -1,0 +1,56 @@
+using System;
+using System.IO;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+// Starts a game in the player with prefs of its own, types commands and reads what they did.
+public abstract class PlayerTest : IDisposable
+{
+	protected readonly string prefs = Path.Combine(Path.GetTempPath(), "playertest-" + Guid.NewGuid() + ".prefs");
+	readonly TextWriter console = Console.Out;
+	readonly StringWriter output = new StringWriter();
+
+	protected PlayerTest()
+	{
+		Console.SetOut(output);
+	}
+
+	public void Dispose()
+	{
+		Console.SetOut(console);
+		Host.Reset();
+		File.Delete(prefs);
+	}
+
+	protected void Start(string game, int? seed = null)
+	{
+		Player.Start(game, prefs, seed);
+	}
+
+	// Types the commands and gives what they printed.
+	protected string Type(params string[] commands)
+	{
+		output.GetStringBuilder().Clear();
+		foreach (var command in commands) Player.Command(command);
+		return output.ToString();
+	}
+
+	protected static GameObject Object(string name)
+	{
+		return Host.Objects.Single(o => o.name == name);
+	}
+
+	protected static bool Active(string name)
+	{
+		return Object(name).activeInHierarchy;
+	}
+
+	protected static string Text(string name)
+	{
+		return Object(name).GetComponent<Text>().text;
+	}
+}
