@@ -1,4 +1,5 @@
 // The Amazing Loot Grind build (loot): its scenes as short lists, Menu first.
+using System.Linq;
 using UnityEngine;
 
 public static class LootScenes
@@ -16,6 +17,7 @@ public static class LootScenes
 		Host.build.Add(new("InstruxWar", () => Page("Warrior instructions", Scene.Script<InstruxClassControl>().MenuButtonClick)));
 		Host.build.Add(new("InstruxRog", () => Page("Rogue instructions", Scene.Script<InstruxClassControl>().MenuButtonClick)));
 		Host.build.Add(new("InstruxWiz", () => Page("Wizard instructions", Scene.Script<InstruxClassControl>().MenuButtonClick)));
+		Host.build.Add(new("MainScene", MainScene));
 	}
 
 	static void Menu()
@@ -99,6 +101,69 @@ public static class LootScenes
 		Scene.Button("wizardButton", "Wizard", choice.WizButtonClick);
 		Scene.Button("backButton", "Back", Scene.Script<backbuttoncontrolcc>().LoadLevel);
 		Scene.Fill();
+	}
+
+	static readonly string[] slots = { "neck", "head", "ring", "back", "chest", "arm", "waist", "feet", "hands", "primary", "curio", "secondary" };
+	static readonly string[] stats = { "Str", "Sta", "Agi", "Int", "Wis", "Cha" };
+
+	// The game's own scene: mastercontrol and the buttons that hand their clicks to it.
+	static void MainScene()
+	{
+		var master = Scene.Script<mastercontrol>();
+		master.chestTime = 1f;
+		var loot = Scene.Button("lootButtonObj", "Loot!", Scene.Script<lootbuttoncontrol>().OnClick);
+		master.lootButtonButton = loot.GetComponent<UnityEngine.UI.Button>();
+		var ads = Scene.Script<adbuttoncontrol>();
+		var left = Scene.Button("adButtonLeftObj", "", ads.AdButtonClick);
+		var right = Scene.Button("adButtonRightObj", "", ads.AdButtonClick);
+		master.adButtonLeftButton = left.GetComponent<UnityEngine.UI.Button>();
+		master.adButtonRightButton = right.GetComponent<UnityEngine.UI.Button>();
+		Scene.Make("adButtonLeftTextObj", "Max\nYour\nOdds\n\nTap\nHere!", true, left).AddComponent<Gradient>();
+		Scene.Make("adButtonRightTextObj", "Get\nBonus\nLoot\n\nTap\nHere!", true, right).AddComponent<Gradient>();
+		Scene.Make("chest1Obj");
+		for (int i = 2; i <= 5; i++) Scene.Make("chest" + i + "Obj", "", false);
+		Scene.Make("rarityListObj", "Common Uncommon Rare Heroic Epic Legendary Peerless");
+
+		// the looted item, with its stats and the arrows against the equipped one, and what can be done with it
+		var looted = Scene.Make("lootedItemObj", "", false);
+		Scene.Make("lootedItemButtonObj", "", true, looted).AddComponent<UnityEngine.UI.Button>().interactable = false;
+		Scene.Make("currentItemImage", "", true, looted);
+		foreach (var part in new[] { "Name", "RarityName", "SlotName", "ClassName", "Gold" }.Concat(stats))
+			Scene.Make("loot" + part + "Obj", "", true, looted);
+		foreach (var stat in stats)
+		{
+			Scene.Make(stat.ToLower() + "UpArrowObj", "^", false, looted);
+			Scene.Make(stat.ToLower() + "DownArrowObj", "v", false, looted);
+		}
+		Scene.Button("sellButtonObj", "Sell", Scene.Script<sellbuttoncontrol>().OnClick, false);
+		Scene.Button("equipButtonObj", "Equip", Scene.Script<equipbuttoncontrol>().OnClick, false);
+
+		// the equipped item of the looted item's slot, or of the inventory slot clicked
+		var equipped = Scene.Make("equippedOrViewItemObj", "", false);
+		Scene.Make("equippedOrViewItemButtonObj", "", true, equipped).AddComponent<UnityEngine.UI.Button>().interactable = false;
+		Scene.Make("equippedItemImage", "", true, equipped);
+		foreach (var part in new[] { "Name", "RarityName", "SlotName", "ClassName", "Gold" }.Concat(stats))
+			Scene.Make("equipped" + part + "Obj", "", true, equipped);
+
+		// the twelve inventory buttons, each with the image of its slot's item
+		var inventory = Scene.Script<inventorybuttoncontrol>();
+		System.Action[] clicks = { inventory.NeckButtonClick, inventory.HeadButtonClick, inventory.RingButtonClick, inventory.BackButtonClick,
+			inventory.ChestButtonClick, inventory.ArmButtonClick, inventory.WaistButtonClick, inventory.FeetButtonClick,
+			inventory.HandsButtonClick, inventory.PrimaryButtonClick, inventory.CurioButtonClick, inventory.SecondaryButtonClick };
+		for (int i = 0; i < 12; i++)
+			Scene.Make(slots[i] + "ImageObj", "", true, Scene.Button(slots[i] + "ItemButton", char.ToUpper(slots[i][0]) + slots[i].Substring(1), clicks[i]));
+
+		Scene.Button("menuButton", "Menu", Scene.Script<menubuttoncontrol>().MenuButtonClick);
+		Scene.Button("screenshotButton", "Screenshot", Scene.Script<screenshotbuttoncontrol>().ScreenshotButtonClick);
+		Camera();
+		Scene.Fill();
+	}
+
+	static void Camera()
+	{
+		var camera = new GameObject("Main Camera");
+		camera.AddComponent<Camera>();
+		camera.AddComponent<screenresolutionfixer>();
 	}
 
 	// A page of text with a Next button.

@@ -10,9 +10,10 @@ using UnityEngine.UI;
 public static class Scene
 {
 	// An object of the scene, with a Text and a blank sprite named after it.
-	public static GameObject Make(string name, string text = "", bool active = true)
+	public static GameObject Make(string name, string text = "", bool active = true, GameObject parent = null)
 	{
 		var go = new GameObject(name);
+		go.transform.parent = parent?.transform;
 		go.AddComponent<Text>().text = text;
 		go.AddComponent<Image>().sprite = new Sprite(name);
 		go.SetActive(active);
@@ -20,9 +21,9 @@ public static class Scene
 	}
 
 	// A button whose click calls the script method that it names.
-	public static GameObject Button(string name, string text, Action click, bool active = true)
+	public static GameObject Button(string name, string text, Action click, bool active = true, GameObject parent = null)
 	{
-		var go = Make(name, text, active);
+		var go = Make(name, text, active, parent);
 		go.AddComponent<Button>().onClick = click;
 		return go;
 	}

@@ -23,8 +23,8 @@ public class LootMenuTests : PlayerTest
 		PlayerPrefs.Load(prefs);
 		PlayerPrefs.SetInt("hasPlayed", 1);
 		Start("loot");
-		var output = Type("click playButtonObj", "wait 2.6");
-		Assert.Contains("'MainScene'", output);
+		Type("click playButtonObj", "wait 2.6");
+		Assert.Equal("MainScene", Host.sceneName);
 	}
 
 	[Fact]
@@ -58,7 +58,8 @@ public class LootMenuTests : PlayerTest
 		Assert.Equal("Instrux1", Host.sceneName);
 		Type("click nextButton", "wait 0.1");
 		Assert.Equal("InstruxRog", Host.sceneName);
-		Assert.Contains("'MainScene'", Type("click nextButton", "wait 0.1"));
+		Type("click nextButton", "wait 0.1");
+		Assert.Equal("MainScene", Host.sceneName);
 	}
 
 	[Fact]

@@ -10,12 +10,14 @@ using Xunit;
 // Starts a game in the player with prefs of its own, types commands and reads what they did.
 public abstract class PlayerTest : IDisposable
 {
-	protected readonly string prefs = Path.Combine(Path.GetTempPath(), "playertest-" + Guid.NewGuid() + ".prefs");
+	protected readonly string folder = Directory.CreateTempSubdirectory("playertest").FullName;
+	protected readonly string prefs;
 	readonly TextWriter console = Console.Out;
 	readonly StringWriter output = new StringWriter();
 
 	protected PlayerTest()
 	{
+		prefs = Path.Combine(folder, "test.prefs");
 		Console.SetOut(output);
 	}
 
@@ -23,7 +25,7 @@ public abstract class PlayerTest : IDisposable
 	{
 		Console.SetOut(console);
 		Host.Reset();
-		File.Delete(prefs);
+		Directory.Delete(folder, true);
 	}
 
 	protected void Start(string game, int? seed = null)
@@ -37,6 +39,14 @@ public abstract class PlayerTest : IDisposable
 		output.GetStringBuilder().Clear();
 		foreach (var command in commands) Player.Command(command);
 		return output.ToString();
+	}
+
+	// A new player's way from the menu to MainScene.
+	protected void NewPlayerToMainScene(string gender = "maleButton", string playerClass = "warriorButton")
+	{
+		Type("click playButtonObj", "wait 2.6", "click " + gender, "wait 0.1", "click " + playerClass, "wait 0.1",
+			"click nextButton", "wait 0.1", "click nextButton", "wait 0.1", "click nextButton", "wait 0.1");
+		Assert.Equal("MainScene", Host.sceneName);
 	}
 
 	protected static GameObject Object(string name)

@@ -15,38 +15,50 @@ public class inventorybuttoncontrol : MonoBehaviour {
 	}
 
 	public void NeckButtonClick(){
+		masterControlScript.NeckButtonClick();
 	}
 
 	public void HeadButtonClick(){
+		masterControlScript.HeadButtonClick();
 	}
 
 	public void RingButtonClick(){
+		masterControlScript.RingButtonClick();
 	}
 
 	public void BackButtonClick(){
+		masterControlScript.BackButtonClick();
 	}
 
 	public void ChestButtonClick(){
+		masterControlScript.ChestButtonClick();
 	}
 
 	public void ArmButtonClick(){
+		masterControlScript.ArmButtonClick();
 	}
 
 	public void WaistButtonClick(){
+		masterControlScript.WaistButtonClick();
 	}
 
 	public void FeetButtonClick(){
+		masterControlScript.FeetButtonClick();
 	}
 
 	public void HandsButtonClick(){
+		masterControlScript.HandButtonClick();
 	}
 
 	public void PrimaryButtonClick(){
+		masterControlScript.PrimaryButtonClick();
 	}
 
 	public void CurioButtonClick(){
+		masterControlScript.CurioButtonClick();
 	}
 
 	public void SecondaryButtonClick(){
+		masterControlScript.secondaryButtonClick();
 	}
 }
