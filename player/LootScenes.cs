@@ -18,6 +18,7 @@ public static class LootScenes
 		Host.build.Add(new("InstruxRog", () => Page("Rogue instructions", Scene.Script<InstruxClassControl>().MenuButtonClick)));
 		Host.build.Add(new("InstruxWiz", () => Page("Wizard instructions", Scene.Script<InstruxClassControl>().MenuButtonClick)));
 		Host.build.Add(new("MainScene", MainScene));
+		Host.build.Add(new("AdConfirm", AdConfirm));
 	}
 
 	static void Menu()
@@ -156,6 +157,22 @@ public static class LootScenes
 		Scene.Button("menuButton", "Menu", Scene.Script<menubuttoncontrol>().MenuButtonClick);
 		Scene.Button("screenshotButton", "Screenshot", Scene.Script<screenshotbuttoncontrol>().ScreenshotButtonClick);
 		Camera();
+		Scene.Fill();
+	}
+
+	// Asks whether to watch a video for better loot: OK shows the ad, Back returns to MainScene.
+	static void AdConfirm()
+	{
+		var ad = Scene.Script<adcontrol>();
+		ad.connectionCheckUrl = Player.connectionCheck;
+		Scene.Make("getBetterLootObj", "Get better loot for 2 minutes!");
+		Scene.Make("watchVideoObj", "Watch a video?");
+		Scene.Make("noInternetObj", "No internet connection.", false);
+		Scene.Make("waitObj", "Please wait...", false);
+		var ok = Scene.Button("okButtonObj", "", ad.AdButtonClick);
+		Scene.Make("okButtonTextObj", "OK", true, ok);
+		Scene.Make("okButtonWaitTextObj", "Wait...", false, ok);
+		Scene.Button("backButtonObj", "Back", Scene.Script<AdConfirmBackControl>().BackButtonClick);
 		Scene.Fill();
 	}
 

@@ -8,7 +8,10 @@ using UnityEngine.UI;
 
 public static class Player
 {
-	// dotnet run --project player -- loot|ski [--prefs FILE] [--seed N]
+	// The address that adcontrol's connection check reads: this machine, where stubs/web is served.
+	public static string connectionCheck;
+
+	// dotnet run --project player -- loot|ski [--prefs FILE] [--seed N] [--connection-check URL]
 	public static int Main(string[] args)
 	{
 		if (args.Length == 0 || (args[0] != "loot" && args[0] != "ski"))
@@ -18,19 +21,22 @@ public static class Player
 		}
 		string prefs = args[0] + ".prefs";
 		int? seed = null;
+		var check = "http://127.0.0.1:8765/";
 		for (int i = 1; i + 1 < args.Length; i += 2)
 		{
 			if (args[i] == "--prefs") prefs = args[i + 1];
 			else if (args[i] == "--seed") seed = int.Parse(args[i + 1]);
+			else if (args[i] == "--connection-check") check = args[i + 1];
 		}
-		Start(args[0], prefs, seed);
+		Start(args[0], prefs, seed, check);
 		string line;
 		while ((line = Console.ReadLine()) != null && Command(line)) { }
 		return 0;
 	}
 
-	public static void Start(string game, string prefs, int? seed)
+	public static void Start(string game, string prefs, int? seed, string check)
 	{
+		connectionCheck = check;
 		Host.Reset();
 		PlayerPrefs.Load(prefs);
 		if (seed != null) UnityEngine.Random.InitState(seed.Value);

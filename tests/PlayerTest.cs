@@ -28,9 +28,9 @@ public abstract class PlayerTest : IDisposable
 		Directory.Delete(folder, true);
 	}
 
-	protected void Start(string game, int? seed = null)
+	protected void Start(string game, int? seed = null, string connectionCheck = "http://127.0.0.1:9/")
 	{
-		Player.Start(game, prefs, seed);
+		Player.Start(game, prefs, seed, connectionCheck);
 	}
 
 	// Types the commands and gives what they printed.

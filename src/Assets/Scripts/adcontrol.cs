@@ -23,6 +23,7 @@ public class adcontrol : MonoBehaviour {
 	private GameObject audioBackgroundObj;
 	private AudioSource audioBackground;
 	public bool checkIfAdIsShowing;
+	public string connectionCheckUrl = "http://google.com";
     private bool adResultBool;
 
     void Awake(){
@@ -33,7 +34,7 @@ public class adcontrol : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 		if (Advertisement.isSupported && !Advertisement.isInitialized) {
-			var html = GetHtmlFromUri("http://google.com");
+			var html = GetHtmlFromUri(connectionCheckUrl);
 			if (html == string.Empty) {
 				Debug.Log ("No Connection");
 				NoInternet ();
