@@ -60,7 +60,7 @@ public static class LootScenes
 		Scene.Button("leaderboardButton", "Leaderboard", options.LeaderboardButtonClick);
 		Scene.Button("achievementsButton", "Achievements", options.AchievementsButtonClick);
 		Scene.Button("rateButton", "Rate", options.RateButtonClick);
-		BackToMenu();
+		Scene.BackToMenu();
 	}
 
 	static void DeleteConfirmation()
@@ -74,13 +74,7 @@ public static class LootScenes
 	static void About()
 	{
 		Scene.Make("title", "About Amazing Loot Grind");
-		BackToMenu();
-	}
-
-	static void BackToMenu()
-	{
-		Scene.Button("backButton", "Back", Scene.Script<menubuttoncontrol>().MenuButtonClick);
-		Scene.Fill();
+		Scene.BackToMenu();
 	}
 
 	static void ChooseGender()
@@ -156,7 +150,7 @@ public static class LootScenes
 
 		Scene.Button("menuButton", "Menu", Scene.Script<menubuttoncontrol>().MenuButtonClick);
 		Scene.Button("screenshotButton", "Screenshot", Scene.Script<screenshotbuttoncontrol>().ScreenshotButtonClick);
-		Camera();
+		Scene.Camera();
 		Scene.Fill();
 	}
 
@@ -174,13 +168,6 @@ public static class LootScenes
 		Scene.Make("okButtonWaitTextObj", "Wait...", false, ok);
 		Scene.Button("backButtonObj", "Back", Scene.Script<AdConfirmBackControl>().BackButtonClick);
 		Scene.Fill();
-	}
-
-	static void Camera()
-	{
-		var camera = new GameObject("Main Camera");
-		camera.AddComponent<Camera>();
-		camera.AddComponent<screenresolutionfixer>();
 	}
 
 	// A page of text with a Next button.

@@ -41,6 +41,7 @@ public static class Player
 		PlayerPrefs.Load(prefs);
 		if (seed != null) UnityEngine.Random.InitState(seed.Value);
 		if (game == "loot") LootScenes.Add();
+		else SkiScenes.Add();
 		Host.LoadScene(Host.build[0].Key);
 		Settle();
 	}

@@ -34,6 +34,20 @@ public static class Scene
 		return new GameObject(typeof(T).Name).AddComponent<T>();
 	}
 
+	// A Back button to Menu, and the scene's unset fields filled.
+	public static void BackToMenu()
+	{
+		Button("backButton", "Back", Script<menubuttoncontrol>().MenuButtonClick);
+		Fill();
+	}
+
+	public static void Camera()
+	{
+		var camera = new GameObject("Main Camera");
+		camera.AddComponent<Camera>();
+		camera.AddComponent<screenresolutionfixer>();
+	}
+
 	// Fills every public field of the scripts that the scene left unset, as the scene would fill it:
 	// a GameObject or component with the object of the field's name (made where there is none), a script
 	// with that script in the scene, a List with an empty list, an AudioClip with a clip of the field's name.

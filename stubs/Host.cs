@@ -166,7 +166,11 @@ namespace UnityEngine
 					Resume(routine);
 				}
 			}
-			foreach (var go in destroys.ToList()) Remove(go);
+			foreach (var go in destroys.ToList())
+			{
+				Remove(go);
+				go.transform.parent = null;
+			}
 			destroys.Clear();
 			if (pendingScene != null)
 			{

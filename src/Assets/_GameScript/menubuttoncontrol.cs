@@ -20,6 +20,7 @@ public class menubuttoncontrol : MonoBehaviour
 	// function for button click
 	public void MenuButtonClick()
 	{
+		Time.timeScale = 1;
 		audio.PlayOneShot(buttonSound);
 		StartCoroutine(SoundPlayDelay());
 	}
