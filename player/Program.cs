@@ -82,9 +82,10 @@ public static class Player
 				else Console.WriteLine("wait needs seconds");
 				break;
 			case "show":
+				var go = Find(arg);
 				if (arg == null) Show();
-				else if (Find(arg) == null) Console.WriteLine("no object " + arg + " in " + Host.sceneName);
-				else Show(Find(arg));
+				else if (go == null) Console.WriteLine("no object " + arg + " in " + Host.sceneName);
+				else Show(go);
 				break;
 			default:
 				Console.WriteLine("unknown command " + words[0] + " (click NAME, tap, wait SECONDS, show, show NAME, quit)");

@@ -11,7 +11,7 @@ namespace UnityEngine
 {
 	public static class Host
 	{
-		public const float frameTime = 0.02f;
+		const float frameTime = 0.02f;
 
 		// The running build: each scene's name with what makes its objects; the first is the start.
 		public static List<KeyValuePair<string, Action>> build = new List<KeyValuePair<string, Action>>();
@@ -32,7 +32,7 @@ namespace UnityEngine
 			public int resumeFrame;
 		}
 
-		public static int frameCount { get; private set; }
+		static int frameCount;
 		internal static double scaledTime;
 		internal static double realTime;
 
@@ -42,8 +42,7 @@ namespace UnityEngine
 		// Takes an object made for a scene out of it, with its children: a prefab is in no scene.
 		public static GameObject Prefab(GameObject go)
 		{
-			objects.Remove(go);
-			foreach (var child in go.transform.children) Prefab(child.gameObject);
+			Remove(go);
 			return go;
 		}
 
@@ -69,7 +68,7 @@ namespace UnityEngine
 		// Scripts that woke and wait for their Start: the scene has just loaded.
 		public static bool starting { get { return Live().Any(s => s.awoken && !s.started); } }
 
-		public static bool HasScene(string name)
+		internal static bool HasScene(string name)
 		{
 			return build.Any(s => s.Key == name);
 		}

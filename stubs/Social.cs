@@ -71,9 +71,8 @@ namespace GooglePlayGames
 	public class PlayGamesPlatform
 	{
 		public static bool DebugLogEnabled;
-		public static bool activated { get; private set; }
 
-		public static void Activate() { activated = true; }
+		public static void Activate() { }
 	}
 }
 
