@@ -113,6 +113,13 @@ namespace UnityEngine
 			return script.enabled && objects.Contains(script.gameObject) && script.gameObject.activeInHierarchy;
 		}
 
+		// Sends the message to each of the scripts that is still live when its turn comes.
+		static void Broadcast(IEnumerable<MonoBehaviour> scripts, string message, params object[] args)
+		{
+			foreach (var script in scripts)
+				if (IsLive(script)) Send(script, message, args);
+		}
+
 		// Calls the script's method of that name, private ones included, as Unity finds them.
 		static void Send(MonoBehaviour script, string message, params object[] args)
 		{
@@ -148,12 +155,9 @@ namespace UnityEngine
 					script.started = true;
 					Send(script, "Start");
 				}
-			if (Time.timeScale > 0)
-				foreach (var script in Live())
-					if (IsLive(script)) Send(script, "FixedUpdate");
+			if (Time.timeScale > 0) Broadcast(Live(), "FixedUpdate");
 			CheckTriggers();
-			foreach (var script in Live())
-				if (IsLive(script)) Send(script, "Update");
+			Broadcast(Live(), "Update");
 			foreach (var routine in routines.ToList())
 			{
 				var owner = routine.owner.gameObject;
@@ -194,10 +198,8 @@ namespace UnityEngine
 					var a = colliders[i];
 					var b = colliders[j];
 					if (a.gameObject == b.gameObject || !Overlap(a, b) || !overlaps.Add((a, b))) continue;
-					foreach (var script in a.gameObject.components.OfType<MonoBehaviour>().ToList())
-						if (IsLive(script)) Send(script, "OnTriggerEnter", b);
-					foreach (var script in b.gameObject.components.OfType<MonoBehaviour>().ToList())
-						if (IsLive(script)) Send(script, "OnTriggerEnter", a);
+					Broadcast(a.gameObject.GetComponents<MonoBehaviour>(), "OnTriggerEnter", b);
+					Broadcast(b.gameObject.GetComponents<MonoBehaviour>(), "OnTriggerEnter", a);
 				}
 		}
 
