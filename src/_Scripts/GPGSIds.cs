@@ -1,7 +1,7 @@
 using UnityEngine;
 
 namespace amazinglootgrind{
-	public static class GPGDIDs
+	public static class GPGSIds
 	{
 		public const string achievement_uncommoner = "YOUR_ACHIEVEMENT_UNCOMMONER_ID";
 		public const string achievement_too_much_gold = "YOUR_ACHIEVEMENT_TOO_MUCH_GOLD_ID";
