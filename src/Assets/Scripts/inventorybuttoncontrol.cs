@@ -47,7 +47,7 @@ public class inventorybuttoncontrol : MonoBehaviour {
 	}
 
 	public void HandsButtonClick(){
-		masterControlScript.HandButtonClick();
+		masterControlScript.HandsButtonClick();
 	}
 
 	public void PrimaryButtonClick(){
@@ -59,6 +59,6 @@ public class inventorybuttoncontrol : MonoBehaviour {
 	}
 
 	public void SecondaryButtonClick(){
-		masterControlScript.secondaryButtonClick();
+		masterControlScript.SecondaryButtonClick();
 	}
 }

@@ -679,7 +679,7 @@ public partial class mastercontrol : MonoBehaviour
 		}
 	}
 	
-	public void HandButtonClick()
+	public void HandsButtonClick()
 	{
 		audio.PlayOneShot(buttonSound);
 		
@@ -812,7 +812,7 @@ public partial class mastercontrol : MonoBehaviour
 		}
 	}
 	
-	public void secondaryButtonClick()
+	public void SecondaryButtonClick()
 	{
 		audio.PlayOneShot(buttonSound);
 		
