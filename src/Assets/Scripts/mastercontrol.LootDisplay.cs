@@ -13,78 +13,78 @@ public partial class mastercontrol : MonoBehaviour
 	{
 		//**random item render**
 
-		int currentRandomContainer = 0;
+		int selectedImageLoc = 0;
 		if (currentItemSlot == 0)
 		{
-			currentRandomContainer = Random.Range(0, neckL5ImageArray.Count);
-			currentItemImage.GetComponent<Image>().sprite = neckL5ImageArray[currentRandomContainer].GetComponent<Image>().sprite;
-			currentItemName = neckL5NameBaseArray[currentRandomContainer];
+			selectedImageLoc = Random.Range(0, neckL5ImageArray.Count);
+			currentItemImage.GetComponent<Image>().sprite = neckL5ImageArray[selectedImageLoc].GetComponent<Image>().sprite;
+			currentItemName = neckL5NameBaseArray[selectedImageLoc];
 		}
 		else if (currentItemSlot == 1)
 		{
-			currentRandomContainer = Random.Range(0, headL5ImageArray.Count);
-			currentItemImage.GetComponent<Image>().sprite = headL5ImageArray[currentRandomContainer].GetComponent<Image>().sprite;
-			currentItemName = headL5NameBaseArray[currentRandomContainer];
+			selectedImageLoc = Random.Range(0, headL5ImageArray.Count);
+			currentItemImage.GetComponent<Image>().sprite = headL5ImageArray[selectedImageLoc].GetComponent<Image>().sprite;
+			currentItemName = headL5NameBaseArray[selectedImageLoc];
 		}
 		else if (currentItemSlot == 2)
 		{
-			currentRandomContainer = Random.Range(0, ringL5ImageArray.Count);
-			currentItemImage.GetComponent<Image>().sprite = ringL5ImageArray[currentRandomContainer].GetComponent<Image>().sprite;
-			currentItemName = ringL5NameBaseArray[currentRandomContainer];
+			selectedImageLoc = Random.Range(0, ringL5ImageArray.Count);
+			currentItemImage.GetComponent<Image>().sprite = ringL5ImageArray[selectedImageLoc].GetComponent<Image>().sprite;
+			currentItemName = ringL5NameBaseArray[selectedImageLoc];
 		}
 		else if (currentItemSlot == 3)
 		{
-			currentRandomContainer = Random.Range(0, backL5ImageArray.Count);
-			currentItemImage.GetComponent<Image>().sprite = backL5ImageArray[currentRandomContainer].GetComponent<Image>().sprite;
-			currentItemName = backL5NameBaseArray[currentRandomContainer];
+			selectedImageLoc = Random.Range(0, backL5ImageArray.Count);
+			currentItemImage.GetComponent<Image>().sprite = backL5ImageArray[selectedImageLoc].GetComponent<Image>().sprite;
+			currentItemName = backL5NameBaseArray[selectedImageLoc];
 		}
 		else if (currentItemSlot == 4)
 		{
-			currentRandomContainer = Random.Range(0, chestL5ImageArray.Count);
-			currentItemImage.GetComponent<Image>().sprite = chestL5ImageArray[currentRandomContainer].GetComponent<Image>().sprite;
-			currentItemName = chestL5NameBaseArray[currentRandomContainer];
+			selectedImageLoc = Random.Range(0, chestL5ImageArray.Count);
+			currentItemImage.GetComponent<Image>().sprite = chestL5ImageArray[selectedImageLoc].GetComponent<Image>().sprite;
+			currentItemName = chestL5NameBaseArray[selectedImageLoc];
 		}
 		else if (currentItemSlot == 5)
 		{
-			currentRandomContainer = Random.Range(0, armL5ImageArray.Count);
-			currentItemImage.GetComponent<Image>().sprite = armL5ImageArray[currentRandomContainer].GetComponent<Image>().sprite;
-			currentItemName = armL5NameBaseArray[currentRandomContainer];
+			selectedImageLoc = Random.Range(0, armL5ImageArray.Count);
+			currentItemImage.GetComponent<Image>().sprite = armL5ImageArray[selectedImageLoc].GetComponent<Image>().sprite;
+			currentItemName = armL5NameBaseArray[selectedImageLoc];
 		}
 		else if (currentItemSlot == 6)
 		{
-			currentRandomContainer = Random.Range(0, waistL5ImageArray.Count);
-			currentItemImage.GetComponent<Image>().sprite = waistL5ImageArray[currentRandomContainer].GetComponent<Image>().sprite;
-			currentItemName = waistL5NameBaseArray[currentRandomContainer];
+			selectedImageLoc = Random.Range(0, waistL5ImageArray.Count);
+			currentItemImage.GetComponent<Image>().sprite = waistL5ImageArray[selectedImageLoc].GetComponent<Image>().sprite;
+			currentItemName = waistL5NameBaseArray[selectedImageLoc];
 		}
 		else if (currentItemSlot == 7)
 		{
-			currentRandomContainer = Random.Range(0, feetL5ImageArray.Count);
-			currentItemImage.GetComponent<Image>().sprite = feetL5ImageArray[currentRandomContainer].GetComponent<Image>().sprite;
-			currentItemName = feetL5NameBaseArray[currentRandomContainer];
+			selectedImageLoc = Random.Range(0, feetL5ImageArray.Count);
+			currentItemImage.GetComponent<Image>().sprite = feetL5ImageArray[selectedImageLoc].GetComponent<Image>().sprite;
+			currentItemName = feetL5NameBaseArray[selectedImageLoc];
 		}
 		else if (currentItemSlot == 8)
 		{
-			currentRandomContainer = Random.Range(0, handsL5ImageArray.Count);
-			currentItemImage.GetComponent<Image>().sprite = handsL5ImageArray[currentRandomContainer].GetComponent<Image>().sprite;
-			currentItemName = handsL5NameBaseArray[currentRandomContainer];
+			selectedImageLoc = Random.Range(0, handsL5ImageArray.Count);
+			currentItemImage.GetComponent<Image>().sprite = handsL5ImageArray[selectedImageLoc].GetComponent<Image>().sprite;
+			currentItemName = handsL5NameBaseArray[selectedImageLoc];
 		}
 		else if (currentItemSlot == 9)
 		{
-			currentRandomContainer = Random.Range(0, primaryL5ImageArray.Count);
-			currentItemImage.GetComponent<Image>().sprite = primaryL5ImageArray[currentRandomContainer].GetComponent<Image>().sprite;
-			currentItemName = primaryL5NameBaseArray[currentRandomContainer];
+			selectedImageLoc = Random.Range(0, primaryL5ImageArray.Count);
+			currentItemImage.GetComponent<Image>().sprite = primaryL5ImageArray[selectedImageLoc].GetComponent<Image>().sprite;
+			currentItemName = primaryL5NameBaseArray[selectedImageLoc];
 		}
 		else if (currentItemSlot == 10)
 		{
-			currentRandomContainer = Random.Range(0, curioL5ImageArray.Count);
-			currentItemImage.GetComponent<Image>().sprite = curioL5ImageArray[currentRandomContainer].GetComponent<Image>().sprite;
-			currentItemName = curioL5NameBaseArray[currentRandomContainer];
+			selectedImageLoc = Random.Range(0, curioL5ImageArray.Count);
+			currentItemImage.GetComponent<Image>().sprite = curioL5ImageArray[selectedImageLoc].GetComponent<Image>().sprite;
+			currentItemName = curioL5NameBaseArray[selectedImageLoc];
 		}
 		else if (currentItemSlot == 11)
 		{
-			currentRandomContainer = Random.Range(0, secondaryL5ImageArray.Count);
-			currentItemImage.GetComponent<Image>().sprite = secondaryL5ImageArray[currentRandomContainer].GetComponent<Image>().sprite;
-			currentItemName = secondaryL5NameBaseArray[currentRandomContainer];
+			selectedImageLoc = Random.Range(0, secondaryL5ImageArray.Count);
+			currentItemImage.GetComponent<Image>().sprite = secondaryL5ImageArray[selectedImageLoc].GetComponent<Image>().sprite;
+			currentItemName = secondaryL5NameBaseArray[selectedImageLoc];
 		}
 	}
 
@@ -92,78 +92,78 @@ public partial class mastercontrol : MonoBehaviour
 	{
 		//**random item render**
 
-		int currentRandomContainer = 0;
+		int selectedImageLoc = 0;
 		if (currentItemSlot == 0)
 		{
-			currentRandomContainer = Random.Range(0, neckL6ImageArray.Count);
-			currentItemImage.GetComponent<Image>().sprite = neckL6ImageArray[currentRandomContainer].GetComponent<Image>().sprite;
-			currentItemName = neckL6NameBaseArray[currentRandomContainer];
+			selectedImageLoc = Random.Range(0, neckL6ImageArray.Count);
+			currentItemImage.GetComponent<Image>().sprite = neckL6ImageArray[selectedImageLoc].GetComponent<Image>().sprite;
+			currentItemName = neckL6NameBaseArray[selectedImageLoc];
 		}
 		else if (currentItemSlot == 1)
 		{
-			currentRandomContainer = Random.Range(0, headL6ImageArray.Count);
-			currentItemImage.GetComponent<Image>().sprite = headL6ImageArray[currentRandomContainer].GetComponent<Image>().sprite;
-			currentItemName = headL6NameBaseArray[currentRandomContainer];
+			selectedImageLoc = Random.Range(0, headL6ImageArray.Count);
+			currentItemImage.GetComponent<Image>().sprite = headL6ImageArray[selectedImageLoc].GetComponent<Image>().sprite;
+			currentItemName = headL6NameBaseArray[selectedImageLoc];
 		}
 		else if (currentItemSlot == 2)
 		{
-			currentRandomContainer = Random.Range(0, ringL6ImageArray.Count);
-			currentItemImage.GetComponent<Image>().sprite = ringL6ImageArray[currentRandomContainer].GetComponent<Image>().sprite;
-			currentItemName = ringL6NameBaseArray[currentRandomContainer];
+			selectedImageLoc = Random.Range(0, ringL6ImageArray.Count);
+			currentItemImage.GetComponent<Image>().sprite = ringL6ImageArray[selectedImageLoc].GetComponent<Image>().sprite;
+			currentItemName = ringL6NameBaseArray[selectedImageLoc];
 		}
 		else if (currentItemSlot == 3)
 		{
-			currentRandomContainer = Random.Range(0, backL6ImageArray.Count);
-			currentItemImage.GetComponent<Image>().sprite = backL6ImageArray[currentRandomContainer].GetComponent<Image>().sprite;
-			currentItemName = backL6NameBaseArray[currentRandomContainer];
+			selectedImageLoc = Random.Range(0, backL6ImageArray.Count);
+			currentItemImage.GetComponent<Image>().sprite = backL6ImageArray[selectedImageLoc].GetComponent<Image>().sprite;
+			currentItemName = backL6NameBaseArray[selectedImageLoc];
 		}
 		else if (currentItemSlot == 4)
 		{
-			currentRandomContainer = Random.Range(0, chestL6ImageArray.Count);
-			currentItemImage.GetComponent<Image>().sprite = chestL6ImageArray[currentRandomContainer].GetComponent<Image>().sprite;
-			currentItemName = chestL6NameBaseArray[currentRandomContainer];
+			selectedImageLoc = Random.Range(0, chestL6ImageArray.Count);
+			currentItemImage.GetComponent<Image>().sprite = chestL6ImageArray[selectedImageLoc].GetComponent<Image>().sprite;
+			currentItemName = chestL6NameBaseArray[selectedImageLoc];
 		}
 		else if (currentItemSlot == 5)
 		{
-			currentRandomContainer = Random.Range(0, armL6ImageArray.Count);
-			currentItemImage.GetComponent<Image>().sprite = armL6ImageArray[currentRandomContainer].GetComponent<Image>().sprite;
-			currentItemName = armL6NameBaseArray[currentRandomContainer];
+			selectedImageLoc = Random.Range(0, armL6ImageArray.Count);
+			currentItemImage.GetComponent<Image>().sprite = armL6ImageArray[selectedImageLoc].GetComponent<Image>().sprite;
+			currentItemName = armL6NameBaseArray[selectedImageLoc];
 		}
 		else if (currentItemSlot == 6)
 		{
-			currentRandomContainer = Random.Range(0, waistL6ImageArray.Count);
-			currentItemImage.GetComponent<Image>().sprite = waistL6ImageArray[currentRandomContainer].GetComponent<Image>().sprite;
-			currentItemName = waistL6NameBaseArray[currentRandomContainer];
+			selectedImageLoc = Random.Range(0, waistL6ImageArray.Count);
+			currentItemImage.GetComponent<Image>().sprite = waistL6ImageArray[selectedImageLoc].GetComponent<Image>().sprite;
+			currentItemName = waistL6NameBaseArray[selectedImageLoc];
 		}
 		else if (currentItemSlot == 7)
 		{
-			currentRandomContainer = Random.Range(0, feetL6ImageArray.Count);
-			currentItemImage.GetComponent<Image>().sprite = feetL6ImageArray[currentRandomContainer].GetComponent<Image>().sprite;
-			currentItemName = feetL6NameBaseArray[currentRandomContainer];
+			selectedImageLoc = Random.Range(0, feetL6ImageArray.Count);
+			currentItemImage.GetComponent<Image>().sprite = feetL6ImageArray[selectedImageLoc].GetComponent<Image>().sprite;
+			currentItemName = feetL6NameBaseArray[selectedImageLoc];
 		}
 		else if (currentItemSlot == 8)
 		{
-			currentRandomContainer = Random.Range(0, handsL6ImageArray.Count);
-			currentItemImage.GetComponent<Image>().sprite = handsL6ImageArray[currentRandomContainer].GetComponent<Image>().sprite;
-			currentItemName = handsL6NameBaseArray[currentRandomContainer];
+			selectedImageLoc = Random.Range(0, handsL6ImageArray.Count);
+			currentItemImage.GetComponent<Image>().sprite = handsL6ImageArray[selectedImageLoc].GetComponent<Image>().sprite;
+			currentItemName = handsL6NameBaseArray[selectedImageLoc];
 		}
 		else if (currentItemSlot == 9)
 		{
-			currentRandomContainer = Random.Range(0, primaryL6ImageArray.Count);
-			currentItemImage.GetComponent<Image>().sprite = primaryL6ImageArray[currentRandomContainer].GetComponent<Image>().sprite;
-			currentItemName = primaryL6NameBaseArray[currentRandomContainer];
+			selectedImageLoc = Random.Range(0, primaryL6ImageArray.Count);
+			currentItemImage.GetComponent<Image>().sprite = primaryL6ImageArray[selectedImageLoc].GetComponent<Image>().sprite;
+			currentItemName = primaryL6NameBaseArray[selectedImageLoc];
 		}
 		else if (currentItemSlot == 10)
 		{
-			currentRandomContainer = Random.Range(0, curioL6ImageArray.Count);
-			currentItemImage.GetComponent<Image>().sprite = curioL6ImageArray[currentRandomContainer].GetComponent<Image>().sprite;
-			currentItemName = curioL6NameBaseArray[currentRandomContainer];
+			selectedImageLoc = Random.Range(0, curioL6ImageArray.Count);
+			currentItemImage.GetComponent<Image>().sprite = curioL6ImageArray[selectedImageLoc].GetComponent<Image>().sprite;
+			currentItemName = curioL6NameBaseArray[selectedImageLoc];
 		}
 		else if (currentItemSlot == 11)
 		{
-			currentRandomContainer = Random.Range(0, secondaryL6ImageArray.Count);
-			currentItemImage.GetComponent<Image>().sprite = secondaryL6ImageArray[currentRandomContainer].GetComponent<Image>().sprite;
-			currentItemName = secondaryL6NameBaseArray[currentRandomContainer];
+			selectedImageLoc = Random.Range(0, secondaryL6ImageArray.Count);
+			currentItemImage.GetComponent<Image>().sprite = secondaryL6ImageArray[selectedImageLoc].GetComponent<Image>().sprite;
+			currentItemName = secondaryL6NameBaseArray[selectedImageLoc];
 		}
 	}
 
@@ -171,78 +171,78 @@ public partial class mastercontrol : MonoBehaviour
 	{
 		//**random item render**
 
-		int currentRandomContainer = 0;
+		int selectedImageLoc = 0;
 		if (currentItemSlot == 0)
 		{
-			currentRandomContainer = Random.Range(0, neckL7ImageArray.Count);
-			currentItemImage.GetComponent<Image>().sprite = neckL7ImageArray[currentRandomContainer].GetComponent<Image>().sprite;
-			currentItemName = neckL7NameBaseArray[currentRandomContainer];
+			selectedImageLoc = Random.Range(0, neckL7ImageArray.Count);
+			currentItemImage.GetComponent<Image>().sprite = neckL7ImageArray[selectedImageLoc].GetComponent<Image>().sprite;
+			currentItemName = neckL7NameBaseArray[selectedImageLoc];
 		}
 		else if (currentItemSlot == 1)
 		{
-			currentRandomContainer = Random.Range(0, headL7ImageArray.Count);
-			currentItemImage.GetComponent<Image>().sprite = headL7ImageArray[currentRandomContainer].GetComponent<Image>().sprite;
-			currentItemName = headL7NameBaseArray[currentRandomContainer];
+			selectedImageLoc = Random.Range(0, headL7ImageArray.Count);
+			currentItemImage.GetComponent<Image>().sprite = headL7ImageArray[selectedImageLoc].GetComponent<Image>().sprite;
+			currentItemName = headL7NameBaseArray[selectedImageLoc];
 		}
 		else if (currentItemSlot == 2)
 		{
-			currentRandomContainer = Random.Range(0, ringL7ImageArray.Count);
-			currentItemImage.GetComponent<Image>().sprite = ringL7ImageArray[currentRandomContainer].GetComponent<Image>().sprite;
-			currentItemName = ringL7NameBaseArray[currentRandomContainer];
+			selectedImageLoc = Random.Range(0, ringL7ImageArray.Count);
+			currentItemImage.GetComponent<Image>().sprite = ringL7ImageArray[selectedImageLoc].GetComponent<Image>().sprite;
+			currentItemName = ringL7NameBaseArray[selectedImageLoc];
 		}
 		else if (currentItemSlot == 3)
 		{
-			currentRandomContainer = Random.Range(0, backL7ImageArray.Count);
-			currentItemImage.GetComponent<Image>().sprite = backL7ImageArray[currentRandomContainer].GetComponent<Image>().sprite;
-			currentItemName = backL7NameBaseArray[currentRandomContainer];
+			selectedImageLoc = Random.Range(0, backL7ImageArray.Count);
+			currentItemImage.GetComponent<Image>().sprite = backL7ImageArray[selectedImageLoc].GetComponent<Image>().sprite;
+			currentItemName = backL7NameBaseArray[selectedImageLoc];
 		}
 		else if (currentItemSlot == 4)
 		{
-			currentRandomContainer = Random.Range(0, chestL7ImageArray.Count);
-			currentItemImage.GetComponent<Image>().sprite = chestL7ImageArray[currentRandomContainer].GetComponent<Image>().sprite;
-			currentItemName = chestL7NameBaseArray[currentRandomContainer];
+			selectedImageLoc = Random.Range(0, chestL7ImageArray.Count);
+			currentItemImage.GetComponent<Image>().sprite = chestL7ImageArray[selectedImageLoc].GetComponent<Image>().sprite;
+			currentItemName = chestL7NameBaseArray[selectedImageLoc];
 		}
 		else if (currentItemSlot == 5)
 		{
-			currentRandomContainer = Random.Range(0, armL7ImageArray.Count);
-			currentItemImage.GetComponent<Image>().sprite = armL7ImageArray[currentRandomContainer].GetComponent<Image>().sprite;
-			currentItemName = armL7NameBaseArray[currentRandomContainer];
+			selectedImageLoc = Random.Range(0, armL7ImageArray.Count);
+			currentItemImage.GetComponent<Image>().sprite = armL7ImageArray[selectedImageLoc].GetComponent<Image>().sprite;
+			currentItemName = armL7NameBaseArray[selectedImageLoc];
 		}
 		else if (currentItemSlot == 6)
 		{
-			currentRandomContainer = Random.Range(0, waistL7ImageArray.Count);
-			currentItemImage.GetComponent<Image>().sprite = waistL7ImageArray[currentRandomContainer].GetComponent<Image>().sprite;
-			currentItemName = waistL7NameBaseArray[currentRandomContainer];
+			selectedImageLoc = Random.Range(0, waistL7ImageArray.Count);
+			currentItemImage.GetComponent<Image>().sprite = waistL7ImageArray[selectedImageLoc].GetComponent<Image>().sprite;
+			currentItemName = waistL7NameBaseArray[selectedImageLoc];
 		}
 		else if (currentItemSlot == 7)
 		{
-			currentRandomContainer = Random.Range(0, feetL7ImageArray.Count);
-			currentItemImage.GetComponent<Image>().sprite = feetL7ImageArray[currentRandomContainer].GetComponent<Image>().sprite;
-			currentItemName = feetL7NameBaseArray[currentRandomContainer];
+			selectedImageLoc = Random.Range(0, feetL7ImageArray.Count);
+			currentItemImage.GetComponent<Image>().sprite = feetL7ImageArray[selectedImageLoc].GetComponent<Image>().sprite;
+			currentItemName = feetL7NameBaseArray[selectedImageLoc];
 		}
 		else if (currentItemSlot == 8)
 		{
-			currentRandomContainer = Random.Range(0, handsL7ImageArray.Count);
-			currentItemImage.GetComponent<Image>().sprite = handsL7ImageArray[currentRandomContainer].GetComponent<Image>().sprite;
-			currentItemName = handsL7NameBaseArray[currentRandomContainer];
+			selectedImageLoc = Random.Range(0, handsL7ImageArray.Count);
+			currentItemImage.GetComponent<Image>().sprite = handsL7ImageArray[selectedImageLoc].GetComponent<Image>().sprite;
+			currentItemName = handsL7NameBaseArray[selectedImageLoc];
 		}
 		else if (currentItemSlot == 9)
 		{
-			currentRandomContainer = Random.Range(0, primaryL7ImageArray.Count);
-			currentItemImage.GetComponent<Image>().sprite = primaryL7ImageArray[currentRandomContainer].GetComponent<Image>().sprite;
-			currentItemName = primaryL7NameBaseArray[currentRandomContainer];
+			selectedImageLoc = Random.Range(0, primaryL7ImageArray.Count);
+			currentItemImage.GetComponent<Image>().sprite = primaryL7ImageArray[selectedImageLoc].GetComponent<Image>().sprite;
+			currentItemName = primaryL7NameBaseArray[selectedImageLoc];
 		}
 		else if (currentItemSlot == 10)
 		{
-			currentRandomContainer = Random.Range(0, curioL7ImageArray.Count);
-			currentItemImage.GetComponent<Image>().sprite = curioL7ImageArray[currentRandomContainer].GetComponent<Image>().sprite;
-			currentItemName = curioL7NameBaseArray[currentRandomContainer];
+			selectedImageLoc = Random.Range(0, curioL7ImageArray.Count);
+			currentItemImage.GetComponent<Image>().sprite = curioL7ImageArray[selectedImageLoc].GetComponent<Image>().sprite;
+			currentItemName = curioL7NameBaseArray[selectedImageLoc];
 		}
 		else if (currentItemSlot == 11)
 		{
-			currentRandomContainer = Random.Range(0, secondaryL7ImageArray.Count);
-			currentItemImage.GetComponent<Image>().sprite = secondaryL7ImageArray[currentRandomContainer].GetComponent<Image>().sprite;
-			currentItemName = secondaryL7NameBaseArray[currentRandomContainer];
+			selectedImageLoc = Random.Range(0, secondaryL7ImageArray.Count);
+			currentItemImage.GetComponent<Image>().sprite = secondaryL7ImageArray[selectedImageLoc].GetComponent<Image>().sprite;
+			currentItemName = secondaryL7NameBaseArray[selectedImageLoc];
 		}
 	}
 
