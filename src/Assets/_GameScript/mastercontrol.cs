@@ -168,8 +168,8 @@ public partial class mastercontrol : MonoBehaviour
 	{
 		// get saved inventory values
 		inventoryNameArray[1] = PlayerPrefs.GetString("headName");
-		string matchNameNeck = PlayerPrefs.GetString("headImageName");
-		inventoryImageArray[1].GetComponent<Image>().sprite = Resources.Load(matchNameNeck, typeof(Sprite)) as Sprite;
+		string matchNameHead = PlayerPrefs.GetString("headImageName");
+		inventoryImageArray[1].GetComponent<Image>().sprite = Resources.Load(matchNameHead, typeof(Sprite)) as Sprite;
 		inventoryClassArray[1] = PlayerPrefs.GetInt("headClass");
 		inventoryRarityArray[1] = PlayerPrefs.GetInt("headRarity");
 		inventoryStrArray[1] = PlayerPrefs.GetInt("headStr");
@@ -190,8 +190,8 @@ public partial class mastercontrol : MonoBehaviour
 	{
 		// get saved inventory values
 		inventoryNameArray[2] = PlayerPrefs.GetString("ringName");
-		string matchNameNeck = PlayerPrefs.GetString("ringImageName");
-		inventoryImageArray[2].GetComponent<Image>().sprite = Resources.Load(matchNameNeck, typeof(Sprite)) as Sprite;
+		string matchNameRing = PlayerPrefs.GetString("ringImageName");
+		inventoryImageArray[2].GetComponent<Image>().sprite = Resources.Load(matchNameRing, typeof(Sprite)) as Sprite;
 		inventoryClassArray[2] = PlayerPrefs.GetInt("ringClass");
 		inventoryRarityArray[2] = PlayerPrefs.GetInt("ringRarity");
 		inventoryStrArray[2] = PlayerPrefs.GetInt("ringStr");
@@ -212,8 +212,8 @@ public partial class mastercontrol : MonoBehaviour
 	{
 		// get saved inventory values
 		inventoryNameArray[3] = PlayerPrefs.GetString("backName");
-		string matchNameNeck = PlayerPrefs.GetString("backImageName");
-		inventoryImageArray[3].GetComponent<Image>().sprite = Resources.Load(matchNameNeck, typeof(Sprite)) as Sprite;
+		string matchNameBack = PlayerPrefs.GetString("backImageName");
+		inventoryImageArray[3].GetComponent<Image>().sprite = Resources.Load(matchNameBack, typeof(Sprite)) as Sprite;
 		inventoryClassArray[3] = PlayerPrefs.GetInt("backClass");
 		inventoryRarityArray[3] = PlayerPrefs.GetInt("backRarity");
 		inventoryStrArray[3] = PlayerPrefs.GetInt("backStr");
@@ -234,8 +234,8 @@ public partial class mastercontrol : MonoBehaviour
 	{
 		// get saved inventory values
 		inventoryNameArray[4] = PlayerPrefs.GetString("chestName");
-		string matchNameNeck = PlayerPrefs.GetString("chestImageName");
-		inventoryImageArray[4].GetComponent<Image>().sprite = Resources.Load(matchNameNeck, typeof(Sprite)) as Sprite;
+		string matchNameChest = PlayerPrefs.GetString("chestImageName");
+		inventoryImageArray[4].GetComponent<Image>().sprite = Resources.Load(matchNameChest, typeof(Sprite)) as Sprite;
 		inventoryClassArray[4] = PlayerPrefs.GetInt("chestClass");
 		inventoryRarityArray[4] = PlayerPrefs.GetInt("chestRarity");
 		inventoryStrArray[4] = PlayerPrefs.GetInt("chestStr");
@@ -256,8 +256,8 @@ public partial class mastercontrol : MonoBehaviour
 	{
 		// get saved inventory values
 		inventoryNameArray[5] = PlayerPrefs.GetString("armName");
-		string matchNameNeck = PlayerPrefs.GetString("armImageName");
-		inventoryImageArray[5].GetComponent<Image>().sprite = Resources.Load(matchNameNeck, typeof(Sprite)) as Sprite;
+		string matchNameArm = PlayerPrefs.GetString("armImageName");
+		inventoryImageArray[5].GetComponent<Image>().sprite = Resources.Load(matchNameArm, typeof(Sprite)) as Sprite;
 		inventoryClassArray[5] = PlayerPrefs.GetInt("armClass");
 		inventoryRarityArray[5] = PlayerPrefs.GetInt("armRarity");
 		inventoryStrArray[5] = PlayerPrefs.GetInt("armStr");
@@ -278,8 +278,8 @@ public partial class mastercontrol : MonoBehaviour
 	{
 		// get saved inventory values
 		inventoryNameArray[6] = PlayerPrefs.GetString("waistName");
-		string matchNameNeck = PlayerPrefs.GetString("waistImageName");
-		inventoryImageArray[6].GetComponent<Image>().sprite = Resources.Load(matchNameNeck, typeof(Sprite)) as Sprite;
+		string matchNameWaist = PlayerPrefs.GetString("waistImageName");
+		inventoryImageArray[6].GetComponent<Image>().sprite = Resources.Load(matchNameWaist, typeof(Sprite)) as Sprite;
 		inventoryClassArray[6] = PlayerPrefs.GetInt("waistClass");
 		inventoryRarityArray[6] = PlayerPrefs.GetInt("waistRarity");
 		inventoryStrArray[6] = PlayerPrefs.GetInt("waistStr");
@@ -300,8 +300,8 @@ public partial class mastercontrol : MonoBehaviour
 	{
 		// get saved inventory values
 		inventoryNameArray[7] = PlayerPrefs.GetString("feetName");
-		string matchNameNeck = PlayerPrefs.GetString("feetImageName");
-		inventoryImageArray[7].GetComponent<Image>().sprite = Resources.Load(matchNameNeck, typeof(Sprite)) as Sprite;
+		string matchNameFeet = PlayerPrefs.GetString("feetImageName");
+		inventoryImageArray[7].GetComponent<Image>().sprite = Resources.Load(matchNameFeet, typeof(Sprite)) as Sprite;
 		inventoryClassArray[7] = PlayerPrefs.GetInt("feetClass");
 		inventoryRarityArray[7] = PlayerPrefs.GetInt("feetRarity");
 		inventoryStrArray[7] = PlayerPrefs.GetInt("feetStr");
@@ -322,8 +322,8 @@ public partial class mastercontrol : MonoBehaviour
 	{
 		// get saved inventory values
 		inventoryNameArray[8] = PlayerPrefs.GetString("handsName");
-		string matchNameNeck = PlayerPrefs.GetString("handsImageName");
-		inventoryImageArray[8].GetComponent<Image>().sprite = Resources.Load(matchNameNeck, typeof(Sprite)) as Sprite;
+		string matchNameHands = PlayerPrefs.GetString("handsImageName");
+		inventoryImageArray[8].GetComponent<Image>().sprite = Resources.Load(matchNameHands, typeof(Sprite)) as Sprite;
 		inventoryClassArray[8] = PlayerPrefs.GetInt("handsClass");
 		inventoryRarityArray[8] = PlayerPrefs.GetInt("handsRarity");
 		inventoryStrArray[8] = PlayerPrefs.GetInt("handsStr");
@@ -344,8 +344,8 @@ public partial class mastercontrol : MonoBehaviour
 	{
 		// get saved inventory values
 		inventoryNameArray[9] = PlayerPrefs.GetString("primaryName");
-		string matchNameNeck = PlayerPrefs.GetString("primaryImageName");
-		inventoryImageArray[9].GetComponent<Image>().sprite = Resources.Load(matchNameNeck, typeof(Sprite)) as Sprite;
+		string matchNamePrimary = PlayerPrefs.GetString("primaryImageName");
+		inventoryImageArray[9].GetComponent<Image>().sprite = Resources.Load(matchNamePrimary, typeof(Sprite)) as Sprite;
 		inventoryClassArray[9] = PlayerPrefs.GetInt("primaryClass");
 		inventoryRarityArray[9] = PlayerPrefs.GetInt("primaryRarity");
 		inventoryStrArray[9] = PlayerPrefs.GetInt("primaryStr");
@@ -366,8 +366,8 @@ public partial class mastercontrol : MonoBehaviour
 	{
 		// get saved inventory values
 		inventoryNameArray[10] = PlayerPrefs.GetString("curioName");
-		string matchNameNeck = PlayerPrefs.GetString("curioImageName");
-		inventoryImageArray[10].GetComponent<Image>().sprite = Resources.Load(matchNameNeck, typeof(Sprite)) as Sprite;
+		string matchNameCurio = PlayerPrefs.GetString("curioImageName");
+		inventoryImageArray[10].GetComponent<Image>().sprite = Resources.Load(matchNameCurio, typeof(Sprite)) as Sprite;
 		inventoryClassArray[10] = PlayerPrefs.GetInt("curioClass");
 		inventoryRarityArray[10] = PlayerPrefs.GetInt("curioRarity");
 		inventoryStrArray[10] = PlayerPrefs.GetInt("curioStr");
@@ -388,8 +388,8 @@ public partial class mastercontrol : MonoBehaviour
 	{
 		// get saved inventory values
 		inventoryNameArray[11] = PlayerPrefs.GetString("secondaryName");
-		string matchNameNeck = PlayerPrefs.GetString("secondaryImageName");
-		inventoryImageArray[11].GetComponent<Image>().sprite = Resources.Load(matchNameNeck, typeof(Sprite)) as Sprite;
+		string matchNameSecondary = PlayerPrefs.GetString("secondaryImageName");
+		inventoryImageArray[11].GetComponent<Image>().sprite = Resources.Load(matchNameSecondary, typeof(Sprite)) as Sprite;
 		inventoryClassArray[11] = PlayerPrefs.GetInt("secondaryClass");
 		inventoryRarityArray[11] = PlayerPrefs.GetInt("secondaryRarity");
 		inventoryStrArray[11] = PlayerPrefs.GetInt("secondaryStr");
