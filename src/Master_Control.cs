@@ -15,54 +15,54 @@ public partial class mastercontrol : MonoBehaviour {
         Debug.Log (lootRoll);
 
         if (lootBonus == false) {
-            adjustedLevel7Rarity = (baseLevel7Rarity * ((float)lootLevel / 1000) * 150);
+            adjustedLevel7Rarity = (baseLevel7Rarity * (lootLevel / 1000) * 150);
             adjustedLevel7Rarity *= 0.6f;
             adjustedLevel7Rarity = Mathf.Min (0.005f, adjustedLevel7Rarity);
 
-            adjustedLevel6Rarity = (baseLevel6Rarity * ((float)lootLevel / 1000) * 85);
+            adjustedLevel6Rarity = (baseLevel6Rarity * (lootLevel / 1000) * 85);
             adjustedLevel6Rarity *= 0.6f;
             adjustedLevel6Rarity = Mathf.Min (0.01f, adjustedLevel6Rarity);
 
-            adjustedLevel5Rarity = (baseLevel5Rarity * ((float)lootLevel / 1000) * 28);
+            adjustedLevel5Rarity = (baseLevel5Rarity * (lootLevel / 1000) * 28);
             adjustedLevel5Rarity *= 0.6f;
             adjustedLevel5Rarity = Mathf.Min (0.02f, adjustedLevel5Rarity);
 
-            adjustedLevel4Rarity = (baseLevel4Rarity * ((float)lootLevel / 1000) * 11);
+            adjustedLevel4Rarity = (baseLevel4Rarity * (lootLevel / 1000) * 11);
             adjustedLevel4Rarity *= 0.6f;
             adjustedLevel4Rarity = Mathf.Min (0.05f, adjustedLevel4Rarity); // Changed to 5%
 
-            adjustedLevel3Rarity = (baseLevel3Rarity * ((float)lootLevel / 1000) * 5);
+            adjustedLevel3Rarity = (baseLevel3Rarity * (lootLevel / 1000) * 5);
             adjustedLevel3Rarity *= 0.6f;
             adjustedLevel3Rarity = Mathf.Min (0.07f, adjustedLevel3Rarity);
 
-            adjustedLevel2Rarity = (baseLevel2Rarity * ((float)lootLevel / 1000) * 4);
+            adjustedLevel2Rarity = (baseLevel2Rarity * (lootLevel / 1000) * 4);
             adjustedLevel2Rarity *= 0.6f;
             adjustedLevel2Rarity = Mathf.Min (0.15f, adjustedLevel2Rarity);
 
 
         } else if (lootBonus == true) {
 
-            adjustedLevel7Rarity = (baseLevel7Rarity * ((float)lootLevel / 1000) * 150);
+            adjustedLevel7Rarity = (baseLevel7Rarity * (lootLevel / 1000) * 150);
             adjustedLevel7Rarity *= 0.95f;
             adjustedLevel7Rarity = Mathf.Min (0.005f, adjustedLevel7Rarity);
 
-            adjustedLevel6Rarity = (baseLevel6Rarity * ((float)lootLevel / 1000) * 85);
+            adjustedLevel6Rarity = (baseLevel6Rarity * (lootLevel / 1000) * 85);
             adjustedLevel6Rarity *= 0.95f;
             adjustedLevel6Rarity = Mathf.Min (0.01f, adjustedLevel6Rarity);
 
-            adjustedLevel5Rarity = (baseLevel5Rarity * ((float)lootLevel / 1000) * 28);
+            adjustedLevel5Rarity = (baseLevel5Rarity * (lootLevel / 1000) * 28);
             adjustedLevel5Rarity *= 0.95f;
             adjustedLevel5Rarity = Mathf.Min (0.02f, adjustedLevel5Rarity);
 
-            adjustedLevel4Rarity = (baseLevel4Rarity * ((float)lootLevel / 1000) * 11);
+            adjustedLevel4Rarity = (baseLevel4Rarity * (lootLevel / 1000) * 11);
             adjustedLevel4Rarity *= 0.95f;
             adjustedLevel4Rarity = Mathf.Min (0.05f, adjustedLevel4Rarity);
 
-            adjustedLevel3Rarity = (baseLevel3Rarity * ((float)lootLevel / 1000) * 5);
+            adjustedLevel3Rarity = (baseLevel3Rarity * (lootLevel / 1000) * 5);
             adjustedLevel3Rarity *= 0.95f;
             adjustedLevel3Rarity = Mathf.Min (0.1f, adjustedLevel3Rarity);
 
-            adjustedLevel2Rarity = (baseLevel2Rarity * ((float)lootLevel / 1000) * 4);
+            adjustedLevel2Rarity = (baseLevel2Rarity * (lootLevel / 1000) * 4);
             adjustedLevel2Rarity *= 0.95f;
             adjustedLevel2Rarity = Mathf.Min (0.25f, adjustedLevel2Rarity);
         }
