@@ -149,6 +149,17 @@ public class MainSceneTests : PlayerTest
 	}
 
 	[Fact]
+	public void TheLootLevelKeepsTheFractionOfTheSecondaryStatsAverage()
+	{
+		ReturningPlayer(20);
+		foreach (var slot in slots) PlayerPrefs.SetInt(slot.ToLower() + "Agi", 23);
+		Start("loot");
+		Type("click playButtonObj", "wait 2.6");
+		// 12 * ((20 + 20) * 0.75 + (23 + 20 + 20 + 20) / 4 * 0.25) = 422.25
+		Assert.Equal("Loot\nLevel: 422", Text("lootLevelObj"));
+	}
+
+	[Fact]
 	public void ItemsGoldAndChestCountSavedInOneRunComeBackInTheNext()
 	{
 		Start("loot", 5);

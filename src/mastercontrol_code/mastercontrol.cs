@@ -313,21 +313,21 @@ public partial class mastercontrol : MonoBehaviour {
 		if (playerClass == 0) { //Level calculation for warriors based on their primary stat str and secondary stat sta
 
 			for (int i = 0; i < 12; i++) {
-				tempLootLevel += ((inventoryStrArray[i] + inventoryStaArray[i]) * 0.75f) + (((inventoryAgiArray[i] + inventoryIntArray[i] + inventoryWisArray[i] + inventoryChaArray[i])/4) * 0.25f);
+				tempLootLevel += ((inventoryStrArray[i] + inventoryStaArray[i]) * 0.75f) + (((inventoryAgiArray[i] + inventoryIntArray[i] + inventoryWisArray[i] + inventoryChaArray[i])/4f) * 0.25f);
 			}
 		}
 		
 		else if (playerClass == 1) { //Level calculation for rogues based on primary stat agi and secondary stat int
 
 			for (int i = 0; i < 12; i++) {
-				tempLootLevel += ((inventoryAgiArray[i] + inventoryIntArray[i]) * 0.75f) + (((inventoryStrArray[i] + inventoryStaArray[i] + inventoryWisArray[i] + inventoryChaArray[i])/4) * 0.25f);
+				tempLootLevel += ((inventoryAgiArray[i] + inventoryIntArray[i]) * 0.75f) + (((inventoryStrArray[i] + inventoryStaArray[i] + inventoryWisArray[i] + inventoryChaArray[i])/4f) * 0.25f);
 			}
 		}
 		
 		else if (playerClass == 2) { //Level calculation for clerics based on primary stat wis and secondary stat cha
 
 			for (int i = 0; i < 12; i++) {
-				tempLootLevel += ((inventoryWisArray[i] + inventoryChaArray[i]) * 0.75f) + (((inventoryStrArray[i] + inventoryStaArray[i] + inventoryAgiArray[i] + inventoryIntArray[i])/4) * 0.25f);
+				tempLootLevel += ((inventoryWisArray[i] + inventoryChaArray[i]) * 0.75f) + (((inventoryStrArray[i] + inventoryStaArray[i] + inventoryAgiArray[i] + inventoryIntArray[i])/4f) * 0.25f);
 			}
 		}
 
