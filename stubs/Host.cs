@@ -127,7 +127,11 @@ namespace UnityEngine
 			if (!methods.TryGetValue(key, out var method))
 				methods[key] = method = key.Item1.GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, args.Select(a => a.GetType()).ToArray(), null);
 			if (method == null) return;
-			try { method.Invoke(script, args); }
+			try
+			{
+				// A message that returns IEnumerator, such as Start, runs as a coroutine.
+				if (method.Invoke(script, args) is IEnumerator steps) script.StartCoroutine(steps);
+			}
 			catch (TargetInvocationException e) { Debug.Log(e.InnerException); }
 		}
 

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Threading;
 using System.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.Advertisements;
@@ -48,6 +49,16 @@ public class AdConfirmTests : PlayerTest
 		PlayerSaves.SetBool("watchedAd", watchedAd);
 	}
 
+	// Runs frames until adcontrol's connection check, made off the main thread, has ended.
+	static void UntilChecked()
+	{
+		while (!Advertisement.isInitialized && !Object("noInternetObj").activeSelf)
+		{
+			Thread.Sleep(1);
+			Host.Frame();
+		}
+	}
+
 	[Fact]
 	public void OkShowsTheAdAndMainSceneGivesTheBonusLoot()
 	{
@@ -58,6 +69,7 @@ public class AdConfirmTests : PlayerTest
 		Assert.Contains("Level 2 Loot Rarity = 0.15", Type("click lootButtonObj", "wait 1.1", "click sellButtonObj"));
 		Type("click adButtonLeftObj", "wait 0.1");
 		Assert.Equal("AdConfirm", Host.sceneName);
+		UntilChecked();
 		Assert.True(Active("watchVideoObj") && Active("okButtonObj"));
 		Assert.Contains("Ad rewardedVideoZone: Finished", Type("click okButtonObj", "wait 0.12"));
 		Assert.Equal("MainScene", Host.sceneName);
@@ -92,6 +104,7 @@ public class AdConfirmTests : PlayerTest
 		ReturningPlayer();
 		Start("loot");
 		Type("click playButtonObj", "wait 2.6", "click adButtonRightObj", "wait 0.1");
+		UntilChecked();
 		Assert.True(Active("noInternetObj"));
 		Assert.False(Active("okButtonObj") || Active("watchVideoObj"));
 		Type("click backButtonObj", "wait 0.1");
@@ -99,13 +112,13 @@ public class AdConfirmTests : PlayerTest
 	}
 
 	[Fact]
-	public void OkBeforeTheAdsAreReadyShowsTheWaitText()
+	public void OkWhileTheConnectionIsCheckedShowsTheWaitText()
 	{
 		ReturningPlayer();
-		Start("loot");
-		Type("click playButtonObj", "wait 2.6", "click adButtonRightObj");
-		while (Host.sceneName != "AdConfirm") Host.Frame();
-		Type("click okButtonObj");
+		using var slow = new TcpListener(IPAddress.Loopback, 0); // takes the connection and never answers
+		slow.Start();
+		Start("loot", null, "http://" + slow.LocalEndpoint + "/");
+		Type("click playButtonObj", "wait 2.6", "click adButtonRightObj", "wait 0.1", "click okButtonObj");
 		Assert.True(Object("okButtonWaitTextObj").activeSelf);
 		Assert.False(Object("okButtonTextObj").activeSelf);
 		Type("wait 1");
@@ -120,7 +133,9 @@ public class AdConfirmTests : PlayerTest
 		using var page = new Page();
 		Start("loot", null, page.url);
 		Advertisement.result = ShowResult.Skipped;
-		Type("click playButtonObj", "wait 2.6", "click adButtonLeftObj", "wait 0.1", "click okButtonObj", "wait 0.12");
+		Type("click playButtonObj", "wait 2.6", "click adButtonLeftObj", "wait 0.1");
+		UntilChecked();
+		Type("click okButtonObj", "wait 0.12");
 		Assert.Equal("MainScene", Host.sceneName);
 		Assert.Equal("Max\nYour\nOdds\n\nTap\nHere!", Text("adButtonLeftTextObj"));
 		Assert.True(Object("adButtonLeftObj").GetComponent<Button>().interactable);

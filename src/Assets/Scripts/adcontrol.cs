@@ -32,9 +32,13 @@ public class adcontrol : MonoBehaviour {
 
 	
 	// Use this for initialization
-	void Start () {
+	IEnumerator Start () {
 		if (Advertisement.isSupported && !Advertisement.isInitialized) {
-			var html = GetHtmlFromUri(connectionCheckUrl);
+			var check = System.Threading.Tasks.Task.Run(() => GetHtmlFromUri(connectionCheckUrl)); //Check off the main thread, so a slow network doesn't freeze the game
+			while (!check.IsCompleted) {
+				yield return null;
+			}
+			var html = check.Result;
 			if (html == string.Empty) {
 				Debug.Log ("No Connection");
 				NoInternet ();
