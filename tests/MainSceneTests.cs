@@ -209,20 +209,30 @@ public class MainSceneTests : PlayerTest
 	}
 
 	[Fact]
-	public void TheAdButtonsGradientColoursAQuadFromBottomToTop()
+	public void TheAdButtonsGradientColoursTheirTextFromBottomToTop()
 	{
 		Start("loot");
 		NewPlayerToMainScene();
 		var gradient = Object("adButtonLeftTextObj").GetComponent<Gradient>();
-		var quad = new VertexHelper();
-		foreach (var y in new[] { 0f, 10f, 10f, 0f }) quad.AddVert(new UIVertex { position = new Vector3(0, y, 0), color = new Color32(9, 9, 9, 9) });
-		quad.AddTriangle(0, 1, 2);
-		quad.AddTriangle(2, 3, 0);
-		gradient.ModifyMesh(quad);
+		// A quad for each line of text, from each pair's first height up to its second, as a text's mesh holds them.
+		VertexHelper Lines(params float[] heights)
+		{
+			var mesh = new VertexHelper();
+			for (int i = 0; i < heights.Length; i += 2)
+			{
+				foreach (var y in new[] { heights[i], heights[i], heights[i + 1], heights[i + 1] }) mesh.AddVert(new UIVertex { position = new Vector3(0, y, 0), color = new Color32(9, 9, 9, 9) });
+				mesh.AddTriangle(2 * i, 2 * i + 1, 2 * i + 2);
+				mesh.AddTriangle(2 * i + 2, 2 * i + 3, 2 * i);
+			}
+			gradient.ModifyMesh(mesh);
+			return mesh;
+		}
 		var colours = new List<UIVertex>();
-		quad.GetUIVertexStream(colours);
+		Lines(0, 10).GetUIVertexStream(colours);
 		Assert.Equal(new Color32(0, 0, 0, 255), colours[0].color);
-		Assert.Equal(new Color32(255, 255, 255, 255), colours[1].color);
-		Assert.Equal(new Color32(0, 0, 0, 255), colours[4].color);
+		Assert.Equal(new Color32(255, 255, 255, 255), colours[2].color);
+		// Two lines: the top of the second one is the top of the gradient.
+		Lines(0, 10, 20, 40).GetUIVertexStream(colours);
+		Assert.Equal(new Color32(127, 127, 127, 255), colours[6].color);
 	}
 }

@@ -26,7 +26,7 @@ public class Gradient : BaseMeshEffect {
 		float topY = vertexList[0].position.y;
 
 		// First loop to find the top and bottom constraints
-		for(int i = 1; i < vh.currentVertCount; i++) {
+		for(int i = 1; i < vertexList.Count; i++) {
 			float y = vertexList[i].position.y;
 			if(y > topY) {
 				topY = y;
