@@ -345,7 +345,7 @@ public partial class mastercontrol : MonoBehaviour {
 
         lootLevelText.text = "Loot\nLevel: " + Mathf.Round(lootLevel);
 
-        Social.ReportScore(Convert.ToInt64(lootLevel), "LEADERBOARD_LOOT_LEVEL_ID", delegate (bool success) { Debug.Log("Loot Level Reported"); }); //Report latest score to leaderboard on game center
+        Social.ReportScore(Convert.ToInt64(lootLevel), "LEADERBOARD_LOOT_LEVEL_ID", delegate (bool success) { if (success) Debug.Log("Loot Level Reported"); else Debug.Log("Loot Level Report Failed"); }); //Report latest score to leaderboard on game center
 
         if (inventoryRarityArray[0] >= 7 && inventoryRarityArray[1] >= 7 && inventoryRarityArray[2] >= 7 && inventoryRarityArray[3] >= 7 && inventoryRarityArray[4] >= 7 && inventoryRarityArray[5] >= 7
             && inventoryRarityArray[6] >= 7 && inventoryRarityArray[7] >= 7 && inventoryRarityArray[8] >= 7 && inventoryRarityArray[9] >= 7 && inventoryRarityArray[10] >= 7 && inventoryRarityArray[11] >= 7) {

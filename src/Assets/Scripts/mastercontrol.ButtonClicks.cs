@@ -101,7 +101,10 @@ public partial class mastercontrol : MonoBehaviour
 		
 		Social.ReportScore(totalGold, "LEADERBOARD_TOTAL_GOLD_ID", (bool success) => 
 		                   {
-			Debug.Log("Gold Total Reported");
+			if(success)
+				Debug.Log("Gold Total Reported");
+			else
+				Debug.Log("Gold Total Report Failed");
 		});
 		
 		if(totalGold >= 1000000)

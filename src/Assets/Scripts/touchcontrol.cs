@@ -328,7 +328,11 @@ public class touchcontrol : MonoBehaviour {
 
 		Social.ReportScore(clearedCounterScript.goalClearedCount, "YOUR_LEADERBOARD_ID",
 			success => {
-				Debug.Log("Score Reported");
+				if (success) {
+					Debug.Log("Score Reported");
+				} else {
+					Debug.Log("Score Report Failed");
+				}
 			}
 		);
 
