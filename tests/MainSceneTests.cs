@@ -214,25 +214,26 @@ public class MainSceneTests : PlayerTest
 		Start("loot");
 		NewPlayerToMainScene();
 		var gradient = Object("adButtonLeftTextObj").GetComponent<Gradient>();
-		// A quad for each line of text, from each pair's first height up to its second, as a text's mesh holds them.
-		VertexHelper Lines(params float[] heights)
+		// Each four heights are the corners of one quad, as a text's mesh holds a quad for each character.
+		VertexHelper Quads(params float[] heights)
 		{
 			var mesh = new VertexHelper();
-			for (int i = 0; i < heights.Length; i += 2)
+			for (int i = 0; i < heights.Length; i += 4)
 			{
-				foreach (var y in new[] { heights[i], heights[i], heights[i + 1], heights[i + 1] }) mesh.AddVert(new UIVertex { position = new Vector3(0, y, 0), color = new Color32(9, 9, 9, 9) });
-				mesh.AddTriangle(2 * i, 2 * i + 1, 2 * i + 2);
-				mesh.AddTriangle(2 * i + 2, 2 * i + 3, 2 * i);
+				foreach (var y in heights[i..(i + 4)]) mesh.AddVert(new UIVertex { position = new Vector3(0, y, 0), color = new Color32(9, 9, 9, 9) });
+				mesh.AddTriangle(i, i + 1, i + 2);
+				mesh.AddTriangle(i + 2, i + 3, i);
 			}
 			gradient.ModifyMesh(mesh);
 			return mesh;
 		}
 		var colours = new List<UIVertex>();
-		Lines(0, 10).GetUIVertexStream(colours);
+		Quads(0, 10, 10, 0).GetUIVertexStream(colours);
 		Assert.Equal(new Color32(0, 0, 0, 255), colours[0].color);
-		Assert.Equal(new Color32(255, 255, 255, 255), colours[2].color);
+		Assert.Equal(new Color32(255, 255, 255, 255), colours[1].color);
+		Assert.Equal(new Color32(0, 0, 0, 255), colours[4].color);
 		// Two lines: the top of the second one is the top of the gradient.
-		Lines(0, 10, 20, 40).GetUIVertexStream(colours);
+		Quads(0, 10, 10, 0, 20, 20, 40, 40).GetUIVertexStream(colours);
 		Assert.Equal(new Color32(127, 127, 127, 255), colours[6].color);
 	}
 }
